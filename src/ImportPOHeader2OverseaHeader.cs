@@ -89,8 +89,8 @@ namespace JALLEVIO.Model
 		}
 		public int PO2OS_OverseaHeaderId
 		{
-			set{_overseaHeaderId=value;}
-			get{return _overseaHeaderId;}
+			set{_PO2OS_OverseaHeaderId=value;}
+			get{return _PO2OS_OverseaHeaderId;}
 		}
 		
 		public int POHeaderId
