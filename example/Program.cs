@@ -42,6 +42,6 @@ try
 }
 catch (ArgumentOutOfRangeException ex)
 {
-    Console.WriteLine($"Rejected order number, ParamName: {ex.ParamName}");
+    Console.WriteLine($"Rejected order number: {ex.Message}");
     Console.WriteLine($"  order number kept: {order.OrderNumber}");
 }

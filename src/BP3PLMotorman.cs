@@ -48,7 +48,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for Motorman", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Motorman");
                 }
                 this._motorman = value;
             }
@@ -63,7 +63,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for Remark1", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark1");
                 }
                 this._remark1 = value;
             }
@@ -77,7 +77,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for Remark2", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark2");
                 }
                 this._remark2 = value;
             }
@@ -101,7 +101,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
                 }
                 this._createUserId = value;
             }

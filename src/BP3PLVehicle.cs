@@ -46,7 +46,7 @@ namespace JALLEVIO.Model
                 // allowed.
                 if ((value != null) && (value.Length > 200))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for Courses", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Courses");
                 }
                 this._courses = value;
             }
@@ -68,7 +68,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
                 }
                 this._createUserId = value;
             }
@@ -90,7 +90,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for ModifyUserId", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for ModifyUserId");
                 }
                 this._modifyUserId = value;
             }
@@ -108,7 +108,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for Owner", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Owner");
                 }
                 this._owner = value;
             }
@@ -122,7 +122,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for Remark", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark");
                 }
                 this._remark = value;
             }
@@ -162,7 +162,7 @@ namespace JALLEVIO.Model
                 // Null and empty strings are accepted.
                 if ((value != null) && (value.Length > 30))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for VehicleNo", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for VehicleNo");
                 }
                 this._vehicleNo = value;
             }
@@ -176,7 +176,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for VehicleSize", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for VehicleSize");
                 }
                 this._vehicleSize = value;
             }
@@ -190,7 +190,7 @@ namespace JALLEVIO.Model
             {
                 if ((value != null) && (value.Length > 100))
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for VehicleType", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for VehicleType");
                 }
                 this._vehicleType = value;
             }

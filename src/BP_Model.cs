@@ -35,7 +35,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 			    _Code=value;
 			}
 			get{return _Code;}
@@ -45,7 +45,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 			    _Name=value;
 			}
 			get{return _Name;}
@@ -60,7 +60,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 			    _CreateUserId=value;
 			}
 			get{return _CreateUserId;}

@@ -41,7 +41,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
                 this._name = value;
             }
         }
@@ -52,7 +52,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 200)
-                    throw new ArgumentOutOfRangeException("Invalid value for Address", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Address");
                 this._address = value;
             }
         }
@@ -102,7 +102,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
                 this._createUserId = value;
             }
         }

@@ -103,7 +103,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for PoNumber", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for PoNumber");
 					
 				_poNumber = value; 
 			}
@@ -157,7 +157,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ItemCode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ItemCode");
 					
 				_itemCode = value; 
 			}
@@ -169,7 +169,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductName", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductName");
 					
 				_productName = value; 
 			}
@@ -181,7 +181,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductSpecification", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductSpecification");
 					
 				_productSpecification = value; 
 			}
@@ -193,7 +193,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductWeight", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductWeight");
 					
 				_productWeight = value; 
 			}
@@ -205,7 +205,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductDG", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductDG");
 					
 				_productDG = value; 
 			}
@@ -217,7 +217,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductVol", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductVol");
 					
 				_productVol = value; 
 			}
@@ -235,7 +235,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 30)
-					throw new ArgumentOutOfRangeException("Invalid value for StreamType", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamType");
 					
 				_streamType = value; 
 			}
@@ -247,7 +247,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 30)
-					throw new ArgumentOutOfRangeException("Invalid value for StreamName", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamName");
 					
 				_streamName = value; 
 			}
@@ -260,7 +260,7 @@ namespace JALLEVIO.Model
             {
                 // The message names StreamName although StreamCode is the property being checked.
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for StreamName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamName");
 
                 _streamCode = value;
             }

@@ -89,7 +89,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for OverseaNumber", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaNumber");
 				
 				_overseaNumber = value;
 			}
@@ -105,7 +105,7 @@ namespace JALLEVIO.Model
 			{	
 				// InvoiceCode allows up to 500 characters, more than any other field here.
 				if( value != null && value.Length > 500)
-					throw new ArgumentOutOfRangeException("Invalid value for InvoiceCode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for InvoiceCode");
 				
 				_invoiceCode = value;
 			}
@@ -120,7 +120,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for Transshipmentcode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Transshipmentcode");
 				
 				_transshipmentcode = value;
 			}
@@ -135,7 +135,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for Bargaincode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Bargaincode");
 				
 				_bargaincode = value;
 			}
@@ -186,7 +186,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for Steamshipname", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Steamshipname");
 				
 				_steamshipname = value;
 			}
@@ -201,7 +201,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for Remark", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark");
 				
 				_remark = value;
 			}
@@ -225,7 +225,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for Cardabnormity", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Cardabnormity");
 				
 				_cardabnormity = value;
 			}
@@ -260,7 +260,7 @@ namespace JALLEVIO.Model
 				// ApplyToCustomsabnormity allows up to 200 characters; null is accepted and
 				// replaces the empty-string default.
 				if( value != null && value.Length > 200)
-					throw new ArgumentOutOfRangeException("Invalid value for ApplyToCustomsabnormity", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ApplyToCustomsabnormity");
 				
 				_applyToCustomsabnormity = value;
 			}
@@ -337,7 +337,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ApplyToCustomsCode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ApplyToCustomsCode");
 				
 				_applyToCustomsCode = value;
 			}

@@ -72,7 +72,7 @@ namespace JALLEVIO.Model
             {
                 // Null is accepted; only values over 100 characters are rejected when set through
                 // this property.
-                if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for PoNumber", value, value.ToString());
+                if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for PoNumber");
                 _poNumber = value;
             }
             get{return _poNumber;}
@@ -84,7 +84,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for ItemCode", value, value.ToString());
+                if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for ItemCode");
                 _itemCode = value;
             }
             get{return _itemCode;}
@@ -119,7 +119,7 @@ namespace JALLEVIO.Model
             {
                 // The 10-character limit is much tighter than the other text fields. A value of 11
                 // characters throws.
-                if (value != null && value.Length > 10) throw new ArgumentOutOfRangeException("Invalid value for Sequencenumber", value, value.ToString());
+                if (value != null && value.Length > 10) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Sequencenumber");
                 _sequencenumber = value;
             }
             get{return _sequencenumber;}

@@ -36,7 +36,7 @@ namespace JALLEVIO.Model
             {
                 // Limited to 40 characters, while ImportPODetailItem.PoNumber accepts up to 100,
                 // so a line can hold a number its header could not.
-                if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for PONumber", value, value.ToString());
+                if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("value", value, "Invalid value for PONumber");
                 _pONumber = value;
             }
             get{return _pONumber;}
@@ -47,7 +47,7 @@ namespace JALLEVIO.Model
             {
                 // GetToRDC, POType and SupplierCode all stop at 50 characters. An over-long value
                 // throws ArgumentOutOfRangeException and leaves the field unchanged.
-                if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for GetToRDC", value, value.ToString());
+                if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("value", value, "Invalid value for GetToRDC");
                 _getToRDC = value;
             }
             get{return _getToRDC;}
@@ -66,7 +66,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for POType", value, value.ToString());
+                if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("value", value, "Invalid value for POType");
                 _pOType = value;
             }
             get{return _pOType;}
@@ -80,7 +80,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for SupplierCode", value, value.ToString());
+                if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("value", value, "Invalid value for SupplierCode");
                 _supplierCode = value;
             }
             get{return _supplierCode;}

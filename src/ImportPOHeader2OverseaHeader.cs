@@ -102,14 +102,14 @@ namespace JALLEVIO.Model
 		{
 			// A null value is accepted and stored. Any string of up to 40 characters, including an
 			// empty one, passes. A 41-character value throws, and the old value is kept.
-			set{ if(value!=null && value.Length>40) { throw new ArgumentOutOfRangeException("Invalid value for POHeaderPONumber", value, value.ToString());};_poHeaderPONumber=value;}
+			set{ if(value!=null && value.Length>40) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for POHeaderPONumber");};_poHeaderPONumber=value;}
 			get{return _poHeaderPONumber;}
 		}
 		public string POHeaderGetToRDC
 		{
 			// The limit is 50 characters and null is allowed. The same 50-character rule applies
 			// to POType, SupplierCode, OverseaNumber, Transshipmentcode and Bargaincode.
-			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("Invalid value for POHeaderGetToRDC", value, value.ToString());};_poHeaderGetToRDC=value;}
+			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for POHeaderGetToRDC");};_poHeaderGetToRDC=value;}
 			get{return _poHeaderGetToRDC;}
 		}
 		public int POHeaderGetToPort
@@ -124,7 +124,7 @@ namespace JALLEVIO.Model
 		}
 		public string POHeaderPOType
 		{
-			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("Invalid value for POHeaderPOType", value, value.ToString());};_poHeaderPOType=value;}
+			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for POHeaderPOType");};_poHeaderPOType=value;}
 			get{return _poHeaderPOType;}
 		}
 		public DateTime POHeaderPODate
@@ -134,7 +134,7 @@ namespace JALLEVIO.Model
 		}
 		public string POHeaderSupplierCode
 		{
-			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("Invalid value for POHeaderSupplierCode", value, value.ToString());};_poHeaderSupplierCode=value;}
+			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for POHeaderSupplierCode");};_poHeaderSupplierCode=value;}
 			get{return _poHeaderSupplierCode;}
 		}
 		public DateTime POHeaderRequestGetTodate
@@ -170,24 +170,24 @@ namespace JALLEVIO.Model
 		}
 		public string OverseaHeaderOverseaNumber
 		{
-			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderOverseaNumber", value, value.ToString());};_overseaHeaderOverseaNumber=value;}
+			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderOverseaNumber");};_overseaHeaderOverseaNumber=value;}
 			get{return _overseaHeaderOverseaNumber;}
 		}
 		public string OverseaHeaderInvoiceCode
 		{
 			// The invoice code allows up to 500 characters, the widest limit in this class. This
 			// leaves room for several invoice numbers in one value.
-			set{ if(value!=null && value.Length>500) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderInvoiceCode", value, value.ToString());};_overseaHeaderInvoiceCode=value;}
+			set{ if(value!=null && value.Length>500) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderInvoiceCode");};_overseaHeaderInvoiceCode=value;}
 			get{return _overseaHeaderInvoiceCode;}
 		}
 		public string OverseaHeaderTransshipmentcode
 		{
-			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderTransshipmentcode", value, value.ToString());};_overseaHeaderTransshipmentcode=value;}
+			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderTransshipmentcode");};_overseaHeaderTransshipmentcode=value;}
 			get{return _overseaHeaderTransshipmentcode;}
 		}
 		public string OverseaHeaderBargaincode
 		{
-			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderBargaincode", value, value.ToString());};_overseaHeaderBargaincode=value;}
+			set{ if(value!=null && value.Length>50) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderBargaincode");};_overseaHeaderBargaincode=value;}
 			get{return _overseaHeaderBargaincode;}
 		}
 		public DateTime OverseaHeaderActualdeliverydate
@@ -214,12 +214,12 @@ namespace JALLEVIO.Model
 		{
 			// Steamship name, remark, card abnormity and customs code allow up to 100 characters
 			// each. A longer value throws before the field changes.
-			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderSteamshipname", value, value.ToString());};_overseaHeaderSteamshipname=value;}
+			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderSteamshipname");};_overseaHeaderSteamshipname=value;}
 			get{return _overseaHeaderSteamshipname;}
 		}
 		public string OverseaHeaderRemark
 		{
-			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderRemark", value, value.ToString());};_overseaHeaderRemark=value;}
+			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderRemark");};_overseaHeaderRemark=value;}
 			get{return _overseaHeaderRemark;}
 		}
 		public DateTime OverseaHeaderReceivecarddate
@@ -229,7 +229,7 @@ namespace JALLEVIO.Model
 		}
 		public string OverseaHeaderCardabnormity
 		{
-			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderCardabnormity", value, value.ToString());};_overseaHeaderCardabnormity=value;}
+			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderCardabnormity");};_overseaHeaderCardabnormity=value;}
 			get{return _overseaHeaderCardabnormity;}
 		}
 		public DateTime OverseaHeaderGetToPortDate
@@ -245,7 +245,7 @@ namespace JALLEVIO.Model
 		public string OverseaHeaderApplyToCustomsabnormity
 		{
 			// The customs abnormity text allows up to 200 characters. Null is allowed.
-			set{ if(value!=null && value.Length>200) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderApplyToCustomsabnormity", value, value.ToString());};_overseaHeaderApplyToCustomsabnormity=value;}
+			set{ if(value!=null && value.Length>200) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderApplyToCustomsabnormity");};_overseaHeaderApplyToCustomsabnormity=value;}
 			get{return _overseaHeaderApplyToCustomsabnormity;}
 		}
 		public DateTime OverseaHeaderQgdate
@@ -275,7 +275,7 @@ namespace JALLEVIO.Model
 		}
 		public string OverseaHeaderApplyToCustomsCode
 		{
-			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("Invalid value for OverseaHeaderApplyToCustomsCode", value, value.ToString());};_overseaHeaderApplyToCustomsCode=value;}
+			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for OverseaHeaderApplyToCustomsCode");};_overseaHeaderApplyToCustomsCode=value;}
 			get{return _overseaHeaderApplyToCustomsCode;}
 		}
 		/// <summary>

@@ -114,7 +114,7 @@ namespace JALLEVIO.Model
 				// Null is allowed and stored; only a text longer than 100 characters is refused,
 				// with the rejected value carried in the exception.
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for PONumber", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for PONumber");
 					
 				_pONumber = value; 
 			}
@@ -126,7 +126,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ItemCode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ItemCode");
 					
 				_itemCode = value; 
 			}
@@ -157,7 +157,7 @@ namespace JALLEVIO.Model
 			{ 
 				// The sequence number has a tighter limit of 50 characters.
 				if(value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for SequenceNumber", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for SequenceNumber");
 					
 				_sequenceNumber = value; 
 			}
@@ -193,7 +193,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductName", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductName");
 					
 				_productName = value; 
 			}
@@ -205,7 +205,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductSpecification", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductSpecification");
 					
 				_productSpecification = value; 
 			}
@@ -217,7 +217,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductWeight", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductWeight");
 					
 				_productWeight = value; 
 			}
@@ -229,7 +229,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductDG", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductDG");
 					
 				_productDG = value; 
 			}
@@ -247,7 +247,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductVol", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductVol");
 					
 				_productVol = value; 
 			}
@@ -259,7 +259,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for CreateUserName", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserName");
 					
 				_createUserName = value; 
 			}
@@ -272,7 +272,7 @@ namespace JALLEVIO.Model
 			{ 
 				// Stream texts are limited to 30 characters, shorter than the product texts.
 				if(value != null && value.Length > 30)
-					throw new ArgumentOutOfRangeException("Invalid value for ProductStreamType", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductStreamType");
 					
 				_productStreamType = value; 
 			}
@@ -290,7 +290,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 30)
-					throw new ArgumentOutOfRangeException("Invalid value for StreamType", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamType");
 					
 				_streamType = value; 
 			}
@@ -302,7 +302,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 30)
-					throw new ArgumentOutOfRangeException("Invalid value for StreamName", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamName");
 					
 				_streamName = value; 
 			}
@@ -316,7 +316,7 @@ namespace JALLEVIO.Model
                 // The exception message names StreamName even though it is StreamCode that is
                 // being set, so the message alone cannot tell the two apart.
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for StreamName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamName");
 
                 _streamCode = value;
             }
@@ -341,7 +341,7 @@ namespace JALLEVIO.Model
 			{ 
 				// POType, SupplierCode and GetToRDC share a 50 character limit.
 				if(value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for POType", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for POType");
 					
 				_pOType = value; 
 			}
@@ -359,7 +359,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for SupplierCode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for SupplierCode");
 					
 				_supplierCode = value; 
 			}
@@ -377,7 +377,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for GetToRDC", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for GetToRDC");
 					
 				_getToRDC = value; 
 			}

@@ -110,7 +110,7 @@ namespace JALLEVIO.Model
                 // exception's parameter-name slot carries the message text, and the message slot
                 // repeats the rejected value.
                 if (value != null && value.Length > 40)
-                    throw new ArgumentOutOfRangeException("Invalid value for PONumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for PONumber");
 			    _pONumber=value;
 			}
 			get{return _pONumber;}
@@ -120,7 +120,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for GetToRDC", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for GetToRDC");
 			    _getToRDC=value;
 			}
 			get{return _getToRDC;}
@@ -140,7 +140,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for POType", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for POType");
 			    _pOType=value;
 			}
 			get{return _pOType;}
@@ -155,7 +155,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for SupplierCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for SupplierCode");
 			    _supplierCode=value;
 			}
 			get{return _supplierCode;}
@@ -192,7 +192,7 @@ namespace JALLEVIO.Model
                 // PortCode allows 100 characters here, the same limit as Port.Code, so a port code
                 // read from a Port always fits.
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for PortCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for PortCode");
 			    _portCode=value;
 			}
 			get{return _portCode;}
@@ -203,7 +203,7 @@ namespace JALLEVIO.Model
 			{ 
                 // The 300-character limit matches Port.Description.
                 if (value != null && value.Length > 300)
-                    throw new ArgumentOutOfRangeException("Invalid value for PortDescription", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for PortDescription");
 			    _portDescription=value;
 			}
 			get{return _portDescription;}
@@ -213,7 +213,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for StreamCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamCode");
 			    _streamCode=value;
 			}
 			get{return _streamCode;}
@@ -223,7 +223,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for StreamName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamName");
 			    _streamName=value;
 			}
 			get{return _streamName;}
@@ -235,7 +235,7 @@ namespace JALLEVIO.Model
                 // PlantRDCCode allows 30 characters but GetToRDC allows 50, so a GetToRDC value
                 // longer than 30 cannot be copied into PlantRDCCode.
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for PlantRDCCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for PlantRDCCode");
 			    _plantRDCCode=value;
 			}
 			get{return _plantRDCCode;}
@@ -245,7 +245,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 40)
-                    throw new ArgumentOutOfRangeException("Invalid value for PlantRDCName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for PlantRDCName");
 			    _plantRDCName=value;
 			}
 			get{return _plantRDCName;}
@@ -255,7 +255,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for SupplierSupplierCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for SupplierSupplierCode");
 			    _supplierSupplierCode=value;
 			}
 			get{return _supplierSupplierCode;}
@@ -265,7 +265,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for SupplierSupplierName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for SupplierSupplierName");
 			    _supplierSupplierName=value;
 			}
 			get{return _supplierSupplierName;}

@@ -55,7 +55,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Productlabelcode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Productlabelcode");
                 this._productlabelcode = value;
             }
         }
@@ -78,7 +78,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Remark", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark");
                 this._remark = value;
             }
         }

@@ -84,7 +84,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for PoNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for PoNumber");
                 this._poNumber = value;
             }
         }
@@ -131,7 +131,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Remark", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark");
                 this._remark = value;
             }
         }

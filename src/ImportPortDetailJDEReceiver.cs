@@ -60,7 +60,7 @@ namespace JALLEVIO.Model
 		{
 			// Up to 100 characters are allowed. Null is allowed. A longer value throws, and the
 			// stored value stays unchanged.
-			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("Invalid value for Remark", value, value.ToString());};_remark=value;}
+			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark");};_remark=value;}
 			get{return _remark;}
 		}
 		public DateTime Createdate
@@ -70,7 +70,7 @@ namespace JALLEVIO.Model
 		}
 		public string CreateUserId
 		{
-			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());};_createUserId=value;}
+			set{ if(value!=null && value.Length>100) { throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");};_createUserId=value;}
 			get{return _createUserId;}
 		}
 		#endregion

@@ -107,7 +107,7 @@ namespace JALLEVIO.Model
             {
                 // Limit is 50 characters; null passes.
                 if( value != null && value.Length > 50)
-                   throw new ArgumentOutOfRangeException("Invalid value for PortNumber", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for PortNumber");
                 _portNumber = value;
             }
         }
@@ -140,7 +140,7 @@ namespace JALLEVIO.Model
             {
                 // ShipTo, Remark and Containercode share a 100-character limit.
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for Containercode", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for Containercode");
                 _containercode = value;
             }
         }
@@ -223,7 +223,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for ShipTo", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for ShipTo");
                 _shipTo = value;
             }
         }
@@ -243,7 +243,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for Remark", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark");
                 _remark = value;
             }
         }

@@ -58,7 +58,7 @@ namespace JALLEVIO.Model
                 // parameter-name slot carries the message text and the message slot carries the
                 // value itself.
                 if( value != null && value.Length > 20)
-                   throw new ArgumentOutOfRangeException("Invalid value for LeNo", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for LeNo");
                 _leNo = value;
             }
         }
@@ -70,7 +70,7 @@ namespace JALLEVIO.Model
             {
                 // Limit is 200 characters for the name; null passes unchecked.
                 if( value != null && value.Length > 200)
-                   throw new ArgumentOutOfRangeException("Invalid value for LeName", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for LeName");
                 _leName = value;
             }
         }
@@ -81,7 +81,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 200)
-                   throw new ArgumentOutOfRangeException("Invalid value for Description", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for Description");
                 _description = value;
             }
         }
@@ -111,7 +111,7 @@ namespace JALLEVIO.Model
             {
                 // Creator and modifier ids share a 100-character limit.
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
                 _createUserId = value;
             }
         }
@@ -131,7 +131,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for ModifyUserId", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for ModifyUserId");
                 _modifyUserId = value;
             }
         }

@@ -44,7 +44,7 @@ namespace JALLEVIO.Model
             {
                 // Code allows at most 30 characters; null is accepted.
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 
                 _Code = value;
             }
@@ -56,7 +56,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 
                 _Name = value;
             }
@@ -70,7 +70,7 @@ namespace JALLEVIO.Model
                 // The exception text names Name even though Describe is being checked, so the
                 // message does not identify this property; the limit here is 200.
                 if (value != null && value.Length > 200)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 
                 _Describe = value;
             }
@@ -89,7 +89,7 @@ namespace JALLEVIO.Model
             {
                 // RoleCode has a tighter limit of 20 characters than Code's 30.
                 if (value != null && value.Length > 20)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 
                 _RoleCode = value;
             }
@@ -101,7 +101,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 
                 _RoleName = value;
             }
@@ -113,7 +113,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 
                 _ModelCode = value;
             }
@@ -126,7 +126,7 @@ namespace JALLEVIO.Model
             {
                 // ModelName allows up to 50 characters, ModelCode up to 30, RoleName up to 100.
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 
                 _ModelName = value;
             }

@@ -42,7 +42,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for ItemCode", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for ItemCode");
 				_itemCode = value;
 			}
 			get{return _itemCode;}
@@ -70,7 +70,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Orderline", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Orderline");
 				_orderline = value;
 			}
 			get{return _orderline;}
@@ -82,7 +82,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Bacthnumber", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Bacthnumber");
 				_bacthnumber = value;
 			}
 			get{return _bacthnumber;}

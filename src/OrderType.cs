@@ -41,7 +41,7 @@ namespace JALLEVIO.Model
 				// Null passes; anything over 30 characters throws before the field changes, so the
 				// old value is kept. A 31-character string fails, a 30-character one is stored.
 				if ( value!=null && value.Length>30)
-					throw new System.ArgumentOutOfRangeException("Invalid value for OrderType", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderType");
 				_orderType = value;
 			}
 		}
@@ -63,7 +63,7 @@ namespace JALLEVIO.Model
 				// Same rule with a limit of 100 characters; null and the empty string are both
 				// accepted.
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 				_createUserId = value;
 			}
 		}

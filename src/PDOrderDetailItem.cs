@@ -65,7 +65,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for OrderNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for OrderNumber");
 
                 _orderNumber = value;
             }
@@ -77,7 +77,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for ItemCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for ItemCode");
 
                 _itemCode = value;
             }
@@ -119,7 +119,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for BatchNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for BatchNumber");
 
                 _batchNumber = value;
             }
@@ -131,7 +131,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for GlideNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for GlideNumber");
 
                 _glideNumber = value;
             }
@@ -150,7 +150,7 @@ namespace JALLEVIO.Model
             {
                 // OrderLine allows only 30 characters, fewer than the other texts in this class.
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for OrderLine", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for OrderLine");
 
                 _orderLine = value;
             }
@@ -169,7 +169,7 @@ namespace JALLEVIO.Model
             {
                 // CreateUserId is limited to 100 characters.
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 
                 _createUserId = value;
             }

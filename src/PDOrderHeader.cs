@@ -130,7 +130,7 @@ namespace JALLEVIO.Model
 			{
 				// Null passes; over 100 characters throws and the field keeps its previous value.
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for OrderNumber", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderNumber");
 				_orderNumber = value;
 			}
 		}
@@ -140,7 +140,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for OrderType", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderType");
 				_orderType = value;
 			}
 		}
@@ -158,7 +158,7 @@ namespace JALLEVIO.Model
 				// while FactOrderFrom allows 100; a 31-character source code is rejected here
 				// though the same text fits FactOrderFrom.
 				if ( value!=null && value.Length>30)
-					throw new System.ArgumentOutOfRangeException("Invalid value for Orderfrom", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Orderfrom");
 				_orderfrom = value;
 			}
 		}
@@ -168,7 +168,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for FactOrderFrom", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for FactOrderFrom");
 				_factOrderFrom = value;
 			}
 		}
@@ -178,7 +178,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>30)
-					throw new System.ArgumentOutOfRangeException("Invalid value for OrderTo", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderTo");
 				_orderTo = value;
 			}
 		}
@@ -188,7 +188,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>30)
-					throw new System.ArgumentOutOfRangeException("Invalid value for STSJNumber", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for STSJNumber");
 				_sTSJNumber = value;
 			}
 		}
@@ -198,7 +198,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>30)
-					throw new System.ArgumentOutOfRangeException("Invalid value for OTOJNumber", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OTOJNumber");
 				_oTOJNumber = value;
 			}
 		}
@@ -238,7 +238,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for JDEeditor", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for JDEeditor");
 				_jDEeditor = value;
 			}
 		}
@@ -304,7 +304,7 @@ namespace JALLEVIO.Model
 			{
 				// Limit is 50 here against 20 on PDTripOrderHeader.StreamType.
 				if ( value!=null && value.Length>50)
-					throw new System.ArgumentOutOfRangeException("Invalid value for StreamType", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for StreamType");
 				_streamType = value;
 			}
 		}

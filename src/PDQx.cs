@@ -81,7 +81,7 @@ namespace JALLEVIO.Model
             {
                 // TripOrderNumber and OrderNumber allow 100 characters; 101 throws.
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for TripOrderNumber", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for TripOrderNumber");
                 _tripOrderNumber = value;
             }
         }
@@ -92,7 +92,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 50)
-                   throw new ArgumentOutOfRangeException("Invalid value for TripOpType", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for TripOpType");
                 _tripOpType = value;
             }
         }
@@ -103,7 +103,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for OrderNumber", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for OrderNumber");
                 _orderNumber = value;
             }
         }
@@ -114,7 +114,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 50)
-                   throw new ArgumentOutOfRangeException("Invalid value for OrderOpType", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for OrderOpType");
                 _orderOpType = value;
             }
         }
@@ -125,7 +125,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for Orderfrom", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for Orderfrom");
                 _orderfrom = value;
             }
         }
@@ -138,7 +138,7 @@ namespace JALLEVIO.Model
                 // Names are capped at 40, much tighter than their 100-character code fields, so a
                 // name near 100 characters passes the constructor but throws through this setter.
                 if( value != null && value.Length > 40)
-                   throw new ArgumentOutOfRangeException("Invalid value for OrderfromName", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for OrderfromName");
                 _orderfromName = value;
             }
         }
@@ -188,7 +188,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for FactTripFrom", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for FactTripFrom");
                 _factTripFrom = value;
             }
         }
@@ -199,7 +199,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 40)
-                   throw new ArgumentOutOfRangeException("Invalid value for FactTripFromName", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for FactTripFromName");
                 _factTripFromName = value;
             }
         }
@@ -210,7 +210,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for TripTo", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for TripTo");
                 _tripTo = value;
             }
         }
@@ -221,7 +221,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 40)
-                   throw new ArgumentOutOfRangeException("Invalid value for TripToName", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for TripToName");
                 _tripToName = value;
             }
         }
@@ -299,7 +299,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 50)
-                   throw new ArgumentOutOfRangeException("Invalid value for QXMatch", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for QXMatch");
                 _qXMatch = value;
             }
         }

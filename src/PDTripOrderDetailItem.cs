@@ -127,7 +127,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				// Null is accepted; only strings over 100 characters throw.
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 				_createUserId = value;
 			}
 			get{return _createUserId;}
@@ -147,7 +147,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for ModifyUserId", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for ModifyUserId");
 				_modifyUserId = value;
 			}
 			get{return _modifyUserId;}

@@ -116,7 +116,7 @@ namespace JALLEVIO.Model
 				// A null value passes and is stored; only strings longer than 100 characters are
 				// rejected, so exactly 100 is allowed.
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for JDEInvoiceCode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for JDEInvoiceCode");
 				
 				_jDEInvoiceCode = value;
 			}
@@ -131,7 +131,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for JDEwork1", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for JDEwork1");
 				
 				_jDEwork1 = value;
 			}
@@ -146,7 +146,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for JDEwork2", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for JDEwork2");
 				
 				_jDEwork2 = value;
 			}
@@ -161,7 +161,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for GetToRDCdate", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for GetToRDCdate");
 				
 				_getToRDCdate = value;
 			}
@@ -185,7 +185,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for JDEGoodReceiveCode", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for JDEGoodReceiveCode");
 				
 				_jDEGoodReceiveCode = value;
 			}
@@ -254,7 +254,7 @@ namespace JALLEVIO.Model
 			set 
 			{	
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for Remark", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark");
 				
 				_remark = value;
 			}

@@ -116,7 +116,7 @@ namespace JALLEVIO.Model
 				// Null is allowed; over 100 characters throws and leaves the previous value in
 				// place.
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for TripOrderNumber", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for TripOrderNumber");
 				_tripOrderNumber = value;
 			}
 		}
@@ -208,7 +208,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for OrderNumber", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderNumber");
 				_orderNumber = value;
 			}
 		}
@@ -218,7 +218,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for Itemcode", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Itemcode");
 				_itemcode = value;
 			}
 		}
@@ -228,7 +228,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for ItemName", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for ItemName");
 				_itemName = value;
 			}
 		}
@@ -238,7 +238,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for Specification", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Specification");
 				_specification = value;
 			}
 		}
@@ -263,7 +263,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for PackType", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for PackType");
 				_packType = value;
 			}
 		}
@@ -275,7 +275,7 @@ namespace JALLEVIO.Model
 				// StreamType here allows 20 characters, while PDOrderHeader.StreamType allows 50,
 				// so a value valid on an order header can throw when copied to a trip order.
 				if ( value!=null && value.Length>20)
-					throw new System.ArgumentOutOfRangeException("Invalid value for StreamType", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for StreamType");
 				_streamType = value;
 			}
 		}
@@ -285,7 +285,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for BatchNo", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for BatchNo");
 				_batchNo = value;
 			}
 		}
@@ -295,7 +295,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for GlideNo", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for GlideNo");
 				_glideNo = value;
 			}
 		}
@@ -319,7 +319,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for Volume", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Volume");
 				_volume = value;
 			}
 		}
@@ -329,7 +329,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				if ( value!=null && value.Length>100)
-					throw new System.ArgumentOutOfRangeException("Invalid value for DG", value, value.ToString());
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for DG");
 				_dG = value;
 			}
 		}

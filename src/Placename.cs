@@ -56,7 +56,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+				if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 				_code = value;
 			}
 			get{return _code;}
@@ -68,7 +68,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 				_name = value;
 			}
 			get{return _name;}
@@ -114,7 +114,7 @@ namespace JALLEVIO.Model
 			{
 				// Only 20 characters, tighter than the 100 used for creator ids on the transport
 				// records.
-				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 				_createUserId = value;
 			}
 			get{return _createUserId;}

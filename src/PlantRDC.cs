@@ -42,7 +42,7 @@ namespace JALLEVIO.Model
             {
                 // Null is allowed and passes through; only strings longer than 30 characters
                 // throw, e.g. a 31-character code is rejected and the old value is kept.
-                if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+                if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
                 _code = value;
             }
             get{return _code;}
@@ -52,7 +52,7 @@ namespace JALLEVIO.Model
             set
             {
                 // The limit here is 40 characters, not the 30 used for Code.
-                if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
                 _name = value;
             }
             get{return _name;}
@@ -63,7 +63,7 @@ namespace JALLEVIO.Model
             {
                 // Location, Property and ShipToCode share a 20-character limit; changing one
                 // column width means changing the matching check by hand.
-                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Location", value, value.ToString());
+                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Location");
                 _location = value;
             }
             get{return _location;}
@@ -82,7 +82,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Property", value, value.ToString());
+                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Property");
                 _property = value;
             }
             get{return _property;}
@@ -96,7 +96,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for ShipToCode", value, value.ToString());
+                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for ShipToCode");
                 _shipToCode = value;
             }
             get{return _shipToCode;}

@@ -31,7 +31,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 			    _code=value;
 			}
 			get{return _code;}
@@ -41,7 +41,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 300)
-                    throw new ArgumentOutOfRangeException("Invalid value for Description", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Description");
 			    _description=value;
 			}
 			get{return _description;}

@@ -39,7 +39,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for RoleCode", value, value.ToString());
+                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for RoleCode");
                 _roleCode = value;
             }
             get{return _roleCode;}
@@ -48,7 +48,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for RoleName", value, value.ToString());
+                if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for RoleName");
                 _roleName = value;
             }
             get{return _roleName;}

@@ -29,7 +29,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for TripOrderNumber", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for TripOrderNumber");
 					
 				_tripOrderNumber = value; 
 			}
@@ -89,7 +89,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for Remark1", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark1");
 					
 				_remark1 = value; 
 			}
@@ -101,7 +101,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for Remark2", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark2");
 					
 				_remark2 = value; 
 			}
@@ -113,7 +113,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for Remark3", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark3");
 					
 				_remark3 = value; 
 			}
@@ -125,7 +125,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for InstallType", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for InstallType");
 					
 				_installType = value; 
 			}
@@ -186,7 +186,7 @@ namespace JALLEVIO.Model
 			set	
 			{ 
 				if(value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for ConfirmshipmentUserId", value, value.ToString());
+					throw new ArgumentOutOfRangeException("value", value, "Invalid value for ConfirmshipmentUserId");
 					
 				_confirmshipmentUserId = value; 
 			}

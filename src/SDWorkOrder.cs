@@ -67,7 +67,7 @@ namespace JALLEVIO.Model
             {
                 // Every string property here allows at most 100 characters; null is accepted.
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for WorkOrderNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for WorkOrderNumber");
 
                 _workOrderNumber = value;
             }
@@ -91,7 +91,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for BatchPlant", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for BatchPlant");
 
                 _batchPlant = value;
             }
@@ -106,7 +106,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for ShipToNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for ShipToNumber");
 
                 _shipToNumber = value;
             }
@@ -121,7 +121,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Remark1", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark1");
 
                 _remark1 = value;
             }
@@ -136,7 +136,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Remark2", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark2");
 
                 _remark2 = value;
             }

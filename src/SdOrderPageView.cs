@@ -74,7 +74,7 @@ namespace JALLEVIO.Model
                 // ArgumentOutOfRangeException and the field keeps its previous value. The same
                 // pattern, with other limits, guards every checked string setter below.
                 if (value != null && value.Length > 20)
-                    throw new ArgumentOutOfRangeException("Invalid value for OrderNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for OrderNumber");
                 this._orderNumber = value;
             }
         }
@@ -118,7 +118,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 20)
-                    throw new ArgumentOutOfRangeException("Invalid value for OrderType", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for OrderType");
                 this._orderType = value;
             }
         }
@@ -185,7 +185,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 20)
-                    throw new ArgumentOutOfRangeException("Invalid value for BranchPlant", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for BranchPlant");
                 this._branchPlant = value;
             }
         }
@@ -199,7 +199,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 20)
-                    throw new ArgumentOutOfRangeException("Invalid value for ShiptoNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for ShiptoNumber");
                 this._shiptoNumber = value;
             }
         }
@@ -224,7 +224,7 @@ namespace JALLEVIO.Model
                 // Address, transport, invoice code and invoice type allow up to 100 characters,
                 // while codes and numbers stop at 20.
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for DeliverGoodsAddress", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for DeliverGoodsAddress");
                 this._deliverGoodsAddress = value;
             }
         }
@@ -238,7 +238,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for TransportShow", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for TransportShow");
                 this._transportShow = value;
             }
         }
@@ -253,7 +253,7 @@ namespace JALLEVIO.Model
             {
                 // InvoiceDate is kept as text, so only its length is checked; its format is not.
                 if (value != null && value.Length > 20)
-                    throw new ArgumentOutOfRangeException("Invalid value for InvoiceDate", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for InvoiceDate");
                 this._invoiceDate = value;
             }
         }
@@ -267,7 +267,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for InvoiceCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for InvoiceCode");
                 this._invoiceCode = value;
             }
         }
@@ -281,7 +281,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for InvoiceType", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for InvoiceType");
                 this._invoiceType = value;
             }
         }
@@ -304,7 +304,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 20)
-                    throw new ArgumentOutOfRangeException("Invalid value for FactSoldToCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for FactSoldToCode");
                 this._factSoldToCode = value;
             }
         }
@@ -470,7 +470,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for JDETrimNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for JDETrimNumber");
                 this._jDETrimNumber = value;
             }
         }
@@ -567,7 +567,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for StreamType", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamType");
                 this._streamType = value;
             }
         }
@@ -582,7 +582,7 @@ namespace JALLEVIO.Model
             {
                 // Customer PO number allows up to 50 characters.
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for CUSTOMERPONO", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CUSTOMERPONO");
                 this._cUSTOMERPONO = value;
             }
         }
@@ -597,7 +597,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for CreateUserName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserName");
                 this._createUserName = value;
             }
         }
@@ -622,7 +622,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for SotUserName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for SotUserName");
                 this._sotUserName = value;
             }
         }
@@ -645,7 +645,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for CSAffirmUserName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CSAffirmUserName");
                 this._cSAffirmUserName = value;
             }
         }
@@ -669,7 +669,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for SdAffirmUserName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for SdAffirmUserName");
                 this._sdAffirmUserName = value;
             }
         }
@@ -693,7 +693,7 @@ namespace JALLEVIO.Model
             {
                 // Company name allows up to 200 characters, the longest limit in this class.
                 if (value != null && value.Length > 200)
-                    throw new ArgumentOutOfRangeException("Invalid value for LeName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for LeName");
                 this._leName = value;
             }
         }

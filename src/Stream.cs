@@ -55,7 +55,7 @@ namespace JALLEVIO.Model
             {
                 // Code, Name and Type each allow at most 30 characters; null is accepted.
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 
                 _code = value;
             }
@@ -70,7 +70,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 
                 _name = value;
             }
@@ -85,7 +85,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for Type", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Type");
 
                 _type = value;
             }
@@ -101,7 +101,7 @@ namespace JALLEVIO.Model
             {
                 // Description allows up to 200 characters and the user id fields up to 100.
                 if (value != null && value.Length > 200)
-                    throw new ArgumentOutOfRangeException("Invalid value for Description", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Description");
 
                 _description = value;
             }
@@ -134,7 +134,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 
                 _createUserId = value;
             }
@@ -158,7 +158,7 @@ namespace JALLEVIO.Model
             set
             {
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for ModifyUserId", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for ModifyUserId");
 
                 _modifyUserId = value;
             }

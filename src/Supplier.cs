@@ -42,7 +42,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				// Null is accepted; values longer than 100 characters throw.
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Suppliercode", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Suppliercode");
 				_suppliercode = value;
 			}
 			get{return _suppliercode;}
@@ -54,7 +54,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Suppliername", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Suppliername");
 				_suppliername = value;
 			}
 			get{return _suppliername;}

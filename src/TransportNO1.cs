@@ -32,7 +32,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 				_code = value;
 			}
 			get{return _code;}
@@ -42,7 +42,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				// 300 characters here, against 100 in the other two transport code records.
-				if (value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for Description", value, value.ToString());
+				if (value != null && value.Length > 300) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Description");
 				_description = value;
 			}
 			get{return _description;}
@@ -62,7 +62,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				// The creator is a string, limited to 100 characters.
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 				_createUserId = value;
 			}
 			get{return _createUserId;}

@@ -37,7 +37,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				// Values of up to 100 characters are accepted; null is allowed.
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 				_code = value;
 			}
 			get{return _code;}
@@ -49,7 +49,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Description", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Description");
 				_description = value;
 			}
 			get{return _description;}
@@ -78,7 +78,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				// The creator is a string, limited to 100 characters.
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 				_createUserId = value;
 			}
 			get{return _createUserId;}

@@ -33,7 +33,7 @@ namespace JALLEVIO.Model
 			set
 			{
 				// Code and Description share a 100-character limit.
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 				_code = value;
 			}
 			get{return _code;}
@@ -42,7 +42,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for Description", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Description");
 				_description = value;
 			}
 			get{return _description;}
@@ -64,7 +64,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for CreateUserId", value, value.ToString());
+				if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 				_createUserId = value;
 			}
 			get{return _createUserId;}

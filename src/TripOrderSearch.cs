@@ -233,7 +233,7 @@ namespace JALLEVIO.Model
                 // three Name fields, 50 for the Placenameleve fields, 30 for VehicleNo and 2 for
                 // IsLate.
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for TripOrderNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for TripOrderNumber");
 			    _tripOrderNumber=value;
 			}
 			get{return _tripOrderNumber;}
@@ -243,7 +243,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Vehiclenumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Vehiclenumber");
 			    _vehiclenumber=value;
 			}
 			get{return _vehiclenumber;}
@@ -253,7 +253,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for ThirdCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for ThirdCode");
 			    _thirdCode=value;
 			}
 			get{return _thirdCode;}
@@ -273,7 +273,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for FactOrderFrom", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for FactOrderFrom");
 			    _factOrderFrom=value;
 			}
 			get{return _factOrderFrom;}
@@ -285,7 +285,7 @@ namespace JALLEVIO.Model
                 // The Name fields allow only 40 characters against 100 for their matching code
                 // fields, so names must be kept shorter than codes.
                 if (value != null && value.Length > 40)
-                    throw new ArgumentOutOfRangeException("Invalid value for FactOrderFromName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for FactOrderFromName");
 			    _factOrderFromName=value;
 			}
 			get{return _factOrderFromName;}
@@ -295,7 +295,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for FactTripFrom", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for FactTripFrom");
 			    _factTripFrom=value;
 			}
 			get{return _factTripFrom;}
@@ -305,7 +305,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 40)
-                    throw new ArgumentOutOfRangeException("Invalid value for FactTripFromName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for FactTripFromName");
 			    _factTripFromName=value;
 			}
 			get{return _factTripFromName;}
@@ -315,7 +315,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for TripTo", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for TripTo");
 			    _tripTo=value;
 			}
 			get{return _tripTo;}
@@ -325,7 +325,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 40)
-                    throw new ArgumentOutOfRangeException("Invalid value for TripToName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for TripToName");
 			    _tripToName=value;
 			}
 			get{return _tripToName;}
@@ -360,7 +360,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Shipboardname", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Shipboardname");
 			    _shipboardname=value;
 			}
 			get{return _shipboardname;}
@@ -370,7 +370,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Boxmodel", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Boxmodel");
 			    _boxmodel=value;
 			}
 			get{return _boxmodel;}
@@ -380,7 +380,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Containercode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Containercode");
 			    _containercode=value;
 			}
 			get{return _containercode;}
@@ -390,7 +390,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for CloseIncode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CloseIncode");
 			    _closeIncode=value;
 			}
 			get{return _closeIncode;}
@@ -400,7 +400,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Area", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Area");
 			    _area=value;
 			}
 			get{return _area;}
@@ -430,7 +430,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for STSJNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for STSJNumber");
 			    _sTSJNumber=value;
 			}
 			get{return _sTSJNumber;}
@@ -440,7 +440,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for OTOJNumber", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for OTOJNumber");
 			    _oTOJNumber=value;
 			}
 			get{return _oTOJNumber;}
@@ -470,7 +470,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Placenameleve1", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Placenameleve1");
 			    _placenameleve1=value;
 			}
 			get{return _placenameleve1;}
@@ -480,7 +480,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Placenameleve12", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Placenameleve12");
 			    _placenameleve12=value;
 			}
 			get{return _placenameleve12;}
@@ -490,7 +490,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for PRemark", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for PRemark");
 			    _pRemark=value;
 			}
 			get{return _pRemark;}
@@ -537,7 +537,7 @@ namespace JALLEVIO.Model
                 // IsLate is a text flag limited to 2 characters. "Y" or a two-character value
                 // passes, a third character throws.
                 if (value != null && value.Length > 2)
-                    throw new ArgumentOutOfRangeException("Invalid value for IsLate", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for IsLate");
 			    _isLate=value;
 			}
 			get{return _isLate;}
@@ -552,7 +552,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Remark", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Remark");
 			    _remark=value;
 			}
 			get{return _remark;}
@@ -574,7 +574,7 @@ namespace JALLEVIO.Model
                 // VehicleNo allows 30 characters while Vehiclenumber allows 100. The two are
                 // checked separately and are not kept in sync.
                 if (value != null && value.Length > 30)
-                    throw new ArgumentOutOfRangeException("Invalid value for VehicleNo", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for VehicleNo");
 			    _vehicleNo=value;
 			}
 			get{return _vehicleNo;}
@@ -584,7 +584,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for Motorman", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Motorman");
 			    _motorman=value;
 			}
 			get{return _motorman;}
@@ -594,7 +594,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Placenameleve13", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Placenameleve13");
 			    _placenameleve13=value;
 			}
 			get{return _placenameleve13;}
@@ -604,7 +604,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Placenameleve14", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for Placenameleve14");
 			    _placenameleve14=value;
 			}
 			get{return _placenameleve14;}
@@ -633,7 +633,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for JDEGoodReceiveCode", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for JDEGoodReceiveCode");
 			    _jDEGoodReceiveCode=value;
 			}
 			get{return _jDEGoodReceiveCode;}
@@ -643,7 +643,7 @@ namespace JALLEVIO.Model
 			set
 			{ 
                 if (value != null && value.Length > 100)
-                    throw new ArgumentOutOfRangeException("Invalid value for JDEwork2", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for JDEwork2");
 			    _jDEwork2=value;
 			}
 			get{return _jDEwork2;}

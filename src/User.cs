@@ -56,7 +56,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for UserName", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for UserName");
                 _userName = value;
             }
         }
@@ -68,7 +68,7 @@ namespace JALLEVIO.Model
             {
                 // UserCode and Psd are limited to 20 characters, UserName and Mail to 100.
                 if( value != null && value.Length > 20)
-                   throw new ArgumentOutOfRangeException("Invalid value for UserCode", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for UserCode");
                 _userCode = value;
             }
         }
@@ -79,7 +79,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 20)
-                   throw new ArgumentOutOfRangeException("Invalid value for Psd", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for Psd");
                 _psd = value;
             }
         }
@@ -90,7 +90,7 @@ namespace JALLEVIO.Model
             set 
             {
                 if( value != null && value.Length > 100)
-                   throw new ArgumentOutOfRangeException("Invalid value for Mail", value, value.ToString());
+                   throw new ArgumentOutOfRangeException("value", value, "Invalid value for Mail");
                 _mail = value;
             }
         }

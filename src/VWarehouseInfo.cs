@@ -85,7 +85,7 @@ namespace JALLEVIO.Model
 			{
 				// Limits match PlantRDC: 30 for Code, 40 for Name, 20 for Location, Property and
 				// ShipToCode.
-				if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Code", value, value.ToString());
+				if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 				_code = value;
 			}
 			get{return _code;}
@@ -94,7 +94,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Name", value, value.ToString());
+				if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 				_name = value;
 			}
 			get{return _name;}
@@ -103,7 +103,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Location", value, value.ToString());
+				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Location");
 				_location = value;
 			}
 			get{return _location;}
@@ -122,7 +122,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Property", value, value.ToString());
+				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for Property");
 				_property = value;
 			}
 			get{return _property;}
@@ -136,7 +136,7 @@ namespace JALLEVIO.Model
 		{
 			set
 			{
-				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for ShipToCode", value, value.ToString());
+				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for ShipToCode");
 				_shipToCode = value;
 			}
 			get{return _shipToCode;}
@@ -181,7 +181,7 @@ namespace JALLEVIO.Model
             set
             {
                 // LeNO allows 20 characters, while LeName and LeDes allow 200.
-                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for LeNO", value, value.ToString());
+                if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("value", value, "Invalid value for LeNO");
                 _leNO = value;
             }
             get { return _leNO; }
@@ -190,7 +190,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for LeName", value, value.ToString());
+                if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("value", value, "Invalid value for LeName");
                 _leName = value;
             }
             get { return _leName; }
@@ -199,7 +199,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for LeDes", value, value.ToString());
+                if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("value", value, "Invalid value for LeDes");
                 _leDes = value;
             }
             get { return _leDes; }
@@ -210,7 +210,7 @@ namespace JALLEVIO.Model
             {
                 // Limited to 100 characters; an over-long value throws and leaves the previous
                 // value.
-                if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for ThirdCode", value, value.ToString());
+                if (value != null && value.Length > 100) throw new ArgumentOutOfRangeException("value", value, "Invalid value for ThirdCode");
                 _thirdCode = value;
             }
             get { return _thirdCode; }
@@ -220,7 +220,7 @@ namespace JALLEVIO.Model
             set
             {
                 // StreamCode, StreamName and StreamType share a 30-character limit.
-                if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for StreamCode", value, value.ToString());
+                if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamCode");
                 _streamCode = value;
             }
             get { return _streamCode; }
@@ -229,7 +229,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for StreamName", value, value.ToString());
+                if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamName");
                 _streamName = value;
             }
             get { return _streamName; }
@@ -238,7 +238,7 @@ namespace JALLEVIO.Model
         {
             set
             {
-                if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for StreamType", value, value.ToString());
+                if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamType");
                 _streamType = value;
             }
             get { return _streamType; }

@@ -353,7 +353,8 @@ namespace JALLEVIO.Model.Tests
 
             var thrown = Assert.Throws<TargetInvocationException>(() => text.SetValue(record, atLimit + "y"));
             var refused = Assert.IsType<ArgumentOutOfRangeException>(thrown.InnerException);
-            Assert.Equal("Invalid value for " + nameInText, refused.ParamName);
+            Assert.Equal("value", refused.ParamName);
+            Assert.StartsWith("Invalid value for " + nameInText + " ", refused.Message);
             Assert.Equal(atLimit, text.GetValue(record));
         }
     }

@@ -22,7 +22,8 @@ namespace JALLEVIO.Model.Tests
             Assert.Equal(12, Assert.Single(stream.StreamIdDept_Ids));
 
             var refused = Assert.Throws<ArgumentOutOfRangeException>(() => user.UserCode = new string('9', 21));
-            Assert.Equal("Invalid value for UserCode", refused.ParamName);
+            Assert.Equal("value", refused.ParamName);
+            Assert.StartsWith("Invalid value for UserCode ", refused.Message);
             Assert.Equal("U0001", user.UserCode);
         }
 
