@@ -107,8 +107,8 @@ namespace JALLEVIO.Model
                 // Every length check follows the same pattern. Null is accepted, a string of
                 // exactly the limit is accepted, and one character more throws. With a limit of
                 // 40, a 40-character PO number is stored and a 41-character one is not. The
-                // exception's parameter-name slot carries the message text, and the message slot
-                // repeats the rejected value.
+                // exception's message is the "Invalid value for" text, its ParamName is "value",
+                // and its ActualValue is the rejected value.
                 if (value != null && value.Length > 40)
                     throw new ArgumentOutOfRangeException("value", value, "Invalid value for PONumber");
 			    _pONumber=value;

@@ -55,8 +55,7 @@ namespace JALLEVIO.Model
             set 
             {
                 // Limit is 20 characters; a 20-character value passes, 21 throws. The exception's
-                // parameter-name slot carries the message text and the message slot carries the
-                // value itself.
+                // message is the "Invalid value for" text and its ActualValue is the value itself.
                 if( value != null && value.Length > 20)
                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for LeNo");
                 _leNo = value;
