@@ -33,7 +33,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._name = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Name");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 			}
 		}
 		public int Status
@@ -54,7 +54,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._createUserId = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for CreateUserId");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 			}
 		}
 		public DateTime? ModifyDate
@@ -70,7 +70,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._modifyUserId = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for ModifyUserId");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for ModifyUserId");
 			}
 		}
 	}

@@ -36,7 +36,7 @@ namespace JALLEVIO.Model
 					// Limit is 50 characters, so a 51-character value throws and the field keeps
 					// its previous value.
 					if(value != null && value.Length > 50) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for LogType");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for LogType");
 					_logType = value;
 				}
 			}
@@ -62,7 +62,7 @@ namespace JALLEVIO.Model
 				set{
 					// LogKey and LogValue share a 100-character limit; exactly 100 is accepted.
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for LogKey");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for LogKey");
 					_logKey = value;
 				}
 			}
@@ -72,7 +72,7 @@ namespace JALLEVIO.Model
 				get{ return _logValue; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for LogValue");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for LogValue");
 					_logValue = value;
 				}
 			}

@@ -35,7 +35,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 30)
 					this._Code = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Code");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._Name = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Name");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 200)
 					this._Describe = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Describe");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Describe");
 			}
 		}
 

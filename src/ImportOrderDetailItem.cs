@@ -49,7 +49,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._poNumber = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for PoNumber");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for PoNumber");
 			}
 		}
 		public string ItemCode
@@ -60,7 +60,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._itemCode = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for ItemCode");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for ItemCode");
 			}
 		}
 		public decimal Quantity

@@ -71,7 +71,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._orderNumber = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for OrderNumber");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderNumber");
 			}
 		}
 		public string STSJNumber
@@ -82,7 +82,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._sTSJNumber = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for STSJNumber");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for STSJNumber");
 			}
 		}
 		public string OTOJNumber
@@ -93,7 +93,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._oTOJNumber = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for OTOJNumber");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OTOJNumber");
 			}
 		}
 		public string OrderType
@@ -104,7 +104,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._orderType = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for OrderType");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderType");
 			}
 		}
 		public int StreamId

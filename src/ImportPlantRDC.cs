@@ -41,7 +41,7 @@ namespace JALLEVIO.Model
 				set{
 					// Null is allowed, and 100 characters is the largest length that passes.
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for Code");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 					_code = value;
 				}
 			}
@@ -51,7 +51,7 @@ namespace JALLEVIO.Model
 				get{ return _name; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for Name");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 					_name = value;
 				}
 			}

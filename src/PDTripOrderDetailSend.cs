@@ -113,7 +113,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._vehiclenumber = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Vehiclenumber");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Vehiclenumber");
 			}
 		}
 		public int ThirdPLId
@@ -139,7 +139,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._factTripFrom = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for FactTripFrom");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for FactTripFrom");
 			}
 		}
 		public string TripTo
@@ -150,7 +150,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._tripTo = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for TripTo");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for TripTo");
 			}
 		}
 		public DateTime RequestgetToplantdate
@@ -181,7 +181,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._shipboardname = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Shipboardname");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Shipboardname");
 			}
 		}
 		public string Boxmodel
@@ -192,7 +192,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._boxmodel = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Boxmodel");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Boxmodel");
 			}
 		}
 		public string Containercode
@@ -203,7 +203,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._containercode = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Containercode");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Containercode");
 			}
 		}
 		public string CloseIncode
@@ -214,7 +214,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._closeIncode = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for CloseIncode");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for CloseIncode");
 			}
 		}
 		public string Area
@@ -225,7 +225,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._area = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for Area");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for Area");
 			}
 		}
 		public int Producttype
@@ -281,7 +281,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					this._pRemark = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for PRemark");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for PRemark");
 			}
 		}
 		public int Placenameleve1id

@@ -48,7 +48,7 @@ namespace JALLEVIO.Model
 					// The check runs only in the setter. A 21-character value throws, and the old
 					// value stays in place.
 					if(value != null && value.Length > 20) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for StreamType");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for StreamType");
 					_streamType = value;
 				}
 			}
@@ -58,7 +58,7 @@ namespace JALLEVIO.Model
 				get{ return _code; }
 				set{
 					if(value != null && value.Length > 20) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for Code");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for Code");
 					_code = value;
 				}
 			}
@@ -68,7 +68,7 @@ namespace JALLEVIO.Model
 				get{ return _name; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for Name");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for Name");
 					_name = value;
 				}
 			}
@@ -82,7 +82,7 @@ namespace JALLEVIO.Model
 				get{ return _specification; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for Specification");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for Specification");
 					_specification = value;
 				}
 			}
@@ -92,7 +92,7 @@ namespace JALLEVIO.Model
 				get{ return _weight; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for Weight");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for Weight");
 					_weight = value;
 				}
 			}
@@ -102,7 +102,7 @@ namespace JALLEVIO.Model
 				get{ return _vol; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for Vol");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for Vol");
 					_vol = value;
 				}
 			}
@@ -112,7 +112,7 @@ namespace JALLEVIO.Model
 				get{ return _productBrand; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for ProductBrand");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for ProductBrand");
 					_productBrand = value;
 				}
 			}
@@ -122,7 +122,7 @@ namespace JALLEVIO.Model
 				get{ return _packType; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for PackType");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for PackType");
 					_packType = value;
 				}
 			}
@@ -133,7 +133,7 @@ namespace JALLEVIO.Model
 				set{
 					// DG is a hazard class given as text, with a 100-character limit.
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for DG");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for DG");
 					_dG = value;
 				}
 			}
@@ -165,7 +165,7 @@ namespace JALLEVIO.Model
 				get{ return _createUserId; }
 				set{
 					if(value != null && value.Length > 100) 
-						throw new ArgumentOutOfRangeException("value", (object) value, "Invalid value for CreateUserId");
+						throw new ArgumentOutOfRangeException("value", value, "Invalid value for CreateUserId");
 					_createUserId = value;
 				}
 			}

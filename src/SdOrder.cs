@@ -118,7 +118,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 20)
 					_orderNumber = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for OrderNumber");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderNumber");
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 20)
 					_orderType = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for OrderType");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for OrderType");
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 20)
 					_branchPlant = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for BranchPlant");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for BranchPlant");
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 20)
 					_shiptoNumber = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for ShiptoNumber");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for ShiptoNumber");
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					_deliverGoodsAddress = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for DeliverGoodsAddress");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for DeliverGoodsAddress");
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					_transportShow = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for TransportShow");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for TransportShow");
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 20)
 					_invoiceDate = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for InvoiceDate");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for InvoiceDate");
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					_invoiceCode = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for InvoiceCode");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for InvoiceCode");
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					_invoiceType = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for InvoiceType");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for InvoiceType");
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 20)
 					_factSoldToCode = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for FactSoldToCode");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for FactSoldToCode");
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					_jDETrimNumber = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for JDETrimNumber");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for JDETrimNumber");
 			}
 		}
 
@@ -349,7 +349,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 100)
 					_streamType = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for StreamType");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for StreamType");
 			}
 		}
 
@@ -361,7 +361,7 @@ namespace JALLEVIO.Model
 				if (value == null || value.Length <= 50)
 					_cUSTOMERPONO = value;
 				else
-					throw new System.ArgumentOutOfRangeException("value", value.ToString(), "Invalid value for CUSTOMERPONO");
+					throw new System.ArgumentOutOfRangeException("value", value, "Invalid value for CUSTOMERPONO");
 			}
 		}
 
