@@ -161,13 +161,11 @@ namespace JALLEVIO.Model
         {
             get
             {
-                System.Nullable<DateTime> f=_orderDate;
                 // DateTime.MinValue is treated as "no date" and returned as null, so a stored
                 // minimum value never reaches the caller as a real date. The setter stores it
                 // unchanged.
-                if (f.HasValue && f.GetValueOrDefault() == System.DateTime.MinValue) {
-                    f = null;
-                    return f;
+                if (this._orderDate == System.DateTime.MinValue) {
+                    return null;
                 }
                 else {
                     return this._orderDate;
@@ -316,10 +314,8 @@ namespace JALLEVIO.Model
         {
             // Same MinValue-to-null rule as OrderDate.
             get {
-                System.Nullable<DateTime> f=_requestSendOutdate;
-                if (f.HasValue && f.GetValueOrDefault() == System.DateTime.MinValue) {
-                    f = null;
-                    return f;
+                if (this._requestSendOutdate == System.DateTime.MinValue) {
+                    return null;
                 }
                 else {
                     return this._requestSendOutdate;
@@ -335,10 +331,8 @@ namespace JALLEVIO.Model
         {
             // Same MinValue-to-null rule as OrderDate.
             get {
-                System.Nullable<DateTime> f=_requestGetTodate;
-                if (f.HasValue && f.GetValueOrDefault() == System.DateTime.MinValue) {
-                    f = null;
-                    return f;
+                if (this._requestGetTodate == System.DateTime.MinValue) {
+                    return null;
                 }
                 else {
                     return this._requestGetTodate;
